@@ -4,6 +4,7 @@ public class BlockSnapper : MonoBehaviour
 {
     private void OnTriggerEnter2D(Collider2D collision)
     {
+        collision.transform.position = transform.position;
     }
 
     private void OnDrawGizmos()

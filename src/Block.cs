@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Block : MonoBehaviour
+{
+    public void OnSpawn(Track track)
+    {
+        transform.parent = track.transform;
+    }
+}
